@@ -1,0 +1,15 @@
+using PlayOnWords.Forms;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using WMPLib;
+
+namespace PlayOnWords.Classes
+{
+    /// <summary>
+    /// Declares no members and holds no state.
+    /// </summary>
+    class Alphabetics
+    {   
+
+    }
+}

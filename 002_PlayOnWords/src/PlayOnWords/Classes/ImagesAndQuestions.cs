@@ -1,0 +1,15 @@
+using PlayOnWords.Forms;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using WMPLib;
+
+namespace PlayOnWords.Classes
+{
+    /// <summary>
+    /// Declares no members, so an instance carries nothing.
+    /// </summary>
+    class ImagesAndQuestions
+    {   
+   
+    }
+}

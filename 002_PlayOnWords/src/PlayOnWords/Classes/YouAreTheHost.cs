@@ -1,0 +1,9 @@
+namespace PlayOnWords.Classes
+{
+    /// <summary>
+    /// Holds no members yet.
+    /// </summary>
+    class YouAreTheHost
+    {
+    }
+}
