@@ -273,7 +273,7 @@ namespace PlayOnWords.Forms
         /// searches. The results are joined in pattern order and nothing is removed if a file
         /// matches more than one pattern.
         /// </summary>
-        private string[] getFiles(string SourceFolder, string Filter, System.IO.SearchOption searchOption)
+        private static string[] getFiles(string SourceFolder, string Filter, System.IO.SearchOption searchOption)
         {
             ArrayList alFiles = new ArrayList();
             string[] MultipleFilters = Filter.Split('|');
@@ -284,12 +284,17 @@ namespace PlayOnWords.Forms
             return (string[])alFiles.ToArray(typeof(string));
         }
 
+        private void CopyImageFiles(string variation)
+        {
+            CopyImageFiles(variation, lstDataImages);
+        }
+
         /// <summary>
         /// An entry is skipped when its path has no file name or the source file is missing. A
         /// picture is never copied over a file of the same name already in the folder, so the first
         /// one copied keeps that name.
         /// </summary>
-        private void CopyImageFiles(string variation)  // for copying the saved files into one folder, so they can be zipped into a single .triv file
+        internal static void CopyImageFiles(string variation, List<ImagesAndQuestionsQuestionnaire> lstDataImages)  // for copying the saved files into one folder, so they can be zipped into a single .triv file
         {
             foreach (var item in lstDataImages)
             {
@@ -386,13 +391,17 @@ namespace PlayOnWords.Forms
                 }
             }
         }
-        private void ZipFileWithNewExtension(string variation)  // for zipping the .xml, .jpg into a .triv file
+        private void ZipFileWithNewExtension(string variation)
+        {
+            ZipFileWithNewExtension(variation, txtFileName.Text);
+        }
+        internal static void ZipFileWithNewExtension(string variation, string name)  // for zipping the .xml, .jpg into a .triv file
         {
             // The empty second argument to AddFile puts each entry at the root of the archive,
             // with no folder path.
             using (ZipFile zip = new ZipFile())
             {
-                zip.AddFile(GlobalValues.Path + "\\" + variation + "\\" + txtFileName.Text + ".xml", "");
+                zip.AddFile(GlobalValues.Path + "\\" + variation + "\\" + name + ".xml", "");
                 // The search covers subfolders, but each path is rebuilt as the variation folder
                 // plus the file name. This relies on the pictures being directly in that folder.
                 string[] dirs = getFiles(GlobalValues.Path + "\\" + variation + "\\", "*.jpg|*.jpeg|*.gif|*.bmp|*.tiff|*.png|*.tif", System.IO.SearchOption.AllDirectories);
@@ -404,7 +413,7 @@ namespace PlayOnWords.Forms
                 }
                 // The archive gets the same base name as the XML with the .triv extension, in the
                 // same folder.
-                zip.Save(GlobalValues.Path + "\\" + variation + "\\" + txtFileName.Text + ".triv");
+                zip.Save(GlobalValues.Path + "\\" + variation + "\\" + name + ".triv");
             }
         }
         private void DeleteExistingXmlFile(string variation) // delete the xml file after .triv file is saved
