@@ -1,7 +1,6 @@
 using PlayOnWords.Forms;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using WMPLib;
 
 namespace PlayOnWords.Classes
 {

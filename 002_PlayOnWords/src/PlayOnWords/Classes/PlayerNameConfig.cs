@@ -2,7 +2,6 @@ using PlayOnWords.Forms;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using WMPLib;
 using System.Xml.Serialization;
 
 namespace PlayOnWords.Classes

@@ -1,7 +1,6 @@
 using Ionic.Zip;
 using Microsoft.Win32;
 using PlayOnWords.Forms;
-using PlayOnWords.UserControls;
 using System;
 using System.Data.OleDb;
 using System.Diagnostics;

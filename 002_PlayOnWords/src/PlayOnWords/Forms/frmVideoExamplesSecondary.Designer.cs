@@ -1,4 +1,3 @@
-using WMPLib;
 namespace PlayOnWords.Forms
 {
     partial class frmVideoExamplesSecondary

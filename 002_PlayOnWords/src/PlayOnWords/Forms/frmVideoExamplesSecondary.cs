@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using WMPLib;
 using PlayOnWords.Classes;
-using PlayOnWords.UserControlBox;
 using ValteTo;
-using Gma.UserActivityMonitor;
 using System.Media;
 
 
