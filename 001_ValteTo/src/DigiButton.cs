@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ValteTo
+{
+    public class DigiButton : Button
+    {
+    }
+}

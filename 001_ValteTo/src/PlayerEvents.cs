@@ -1,0 +1,12 @@
+using System;
+
+namespace ValteTo
+{
+    public class ScoreChangeEvent : EventArgs
+    {
+    }
+
+    public class PlayerEvent : EventArgs
+    {
+    }
+}
