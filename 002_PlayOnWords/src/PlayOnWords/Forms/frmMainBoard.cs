@@ -169,6 +169,7 @@ namespace PlayOnWords.Forms
         {
             frmCustomize.GetInstance().ShowDialog();
             ShowProductName();
+            frmScoreBoard.GetInstance().ApplyCustomValues();
         }
 
         private void btnAbout_Click(object sender, EventArgs e)
