@@ -9,10 +9,7 @@ using System.Windows.Forms;
 
 using ValteTo;
 
-using DigiCustomControls;
-using WindowsMediaLib;
 using System.Diagnostics;
-using SimplePlayer;
 using AxShockwaveFlashObjects;
 using gLabel;
 using PlayOnWords.Classes;
