@@ -14,8 +14,15 @@ namespace PlayOnWords.Forms
 {
     public partial class frmCreateImagesAndQuestions : frmBackgroundParent
     {
-        private static bool chkCancelConfirmValue;
-        private static bool chkDeleteConfirmValue;
+        /// <summary>
+        /// Static, so the value is shared by every instance of this form and lasts until the
+        /// process ends; it starts false each run.
+        /// </summary>
+        private static bool chkCancelConfirmValue = false;
+        /// <summary>
+        /// Shares the same static lifetime as the cancel flag above.
+        /// </summary>
+        private static bool chkDeleteConfirmValue = false;
 
         public static bool ChkCancelConfirmValue
         {
