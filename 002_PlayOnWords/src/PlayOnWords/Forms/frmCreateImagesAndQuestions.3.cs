@@ -740,7 +740,9 @@ namespace PlayOnWords.Forms
             {
                 // The thumbnail path is rebuilt from GlobalValues.Path, the variation folder and
                 // the stored file name. The folder part of the stored relative path is not used.
-                picBoxPreview1.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[0].ImagePath) + Path.GetExtension(lstDataImages[0].ImagePath));
+                // Its backslashes are turned into the platform's separator, as Load under Mono
+                // takes no backslash path.
+                picBoxPreview1.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[0].ImagePath) + Path.GetExtension(lstDataImages[0].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 // StretchImage fits every thumbnail to the box size, whatever the source
                 // dimensions.
                 picBoxPreview1.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -749,31 +751,31 @@ namespace PlayOnWords.Forms
                 // than ten entries, or a file is missing, the first failure stops the loading:
                 // earlier boxes keep their new images and later boxes keep whatever they showed
                 // before.
-                picBoxPreview2.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[1].ImagePath) + Path.GetExtension(lstDataImages[1].ImagePath));
+                picBoxPreview2.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[1].ImagePath) + Path.GetExtension(lstDataImages[1].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview2.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview3.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[2].ImagePath) + Path.GetExtension(lstDataImages[2].ImagePath));
+                picBoxPreview3.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[2].ImagePath) + Path.GetExtension(lstDataImages[2].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview3.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview4.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[3].ImagePath) + Path.GetExtension(lstDataImages[3].ImagePath));
+                picBoxPreview4.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[3].ImagePath) + Path.GetExtension(lstDataImages[3].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview4.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview5.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[4].ImagePath) + Path.GetExtension(lstDataImages[4].ImagePath));
+                picBoxPreview5.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[4].ImagePath) + Path.GetExtension(lstDataImages[4].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview5.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview6.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[5].ImagePath) + Path.GetExtension(lstDataImages[5].ImagePath));
+                picBoxPreview6.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[5].ImagePath) + Path.GetExtension(lstDataImages[5].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview6.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview7.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[6].ImagePath) + Path.GetExtension(lstDataImages[6].ImagePath));
+                picBoxPreview7.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[6].ImagePath) + Path.GetExtension(lstDataImages[6].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview7.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview8.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[7].ImagePath) + Path.GetExtension(lstDataImages[7].ImagePath));
+                picBoxPreview8.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[7].ImagePath) + Path.GetExtension(lstDataImages[7].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview8.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview9.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[8].ImagePath) + Path.GetExtension(lstDataImages[8].ImagePath));
+                picBoxPreview9.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[8].ImagePath) + Path.GetExtension(lstDataImages[8].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview9.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                picBoxPreview10.Load(GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[9].ImagePath) + Path.GetExtension(lstDataImages[9].ImagePath));
+                picBoxPreview10.Load((GlobalValues.Path + "\\" + variation + "\\" + Path.GetFileNameWithoutExtension(lstDataImages[9].ImagePath) + Path.GetExtension(lstDataImages[9].ImagePath)).Replace('\\', Path.DirectorySeparatorChar));
                 picBoxPreview10.SizeMode = PictureBoxSizeMode.StretchImage;
             }
             catch (Exception ex)

@@ -894,8 +894,8 @@ namespace PlayOnWords.Forms
 
             picSeriesCount = picSeriesCount - 1;
             // picSeriesCount is decremented before the check, so pressing Previous on series 1
-            // drops it to 0 and shows the message. The remaining steps then run with
-            // picSeriesCount still at 0, and the next Next or Previous starts from there.
+            // drops it to 0 and shows the message; it is then set back to 1, the series still
+            // shown.
             if (picSeriesCount >= 1)
             {
                 // checkAppendData marks that the user has gone back, so later steps can tell
@@ -924,6 +924,7 @@ namespace PlayOnWords.Forms
             else
             {
                 MessageBox.Show("Minimum number of series reached");
+                picSeriesCount = 1;
             }
         }
     }
