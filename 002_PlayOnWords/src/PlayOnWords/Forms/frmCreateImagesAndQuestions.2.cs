@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using PlayOnWords.Classes;
 using PlayOnWords.Properties;
 
-using ValteTo.Classes;
 
 namespace PlayOnWords.Forms
 {
