@@ -741,6 +741,9 @@ namespace PlayOnWords.Forms
                 // The rebuild has to run before the shift loop, or the loop would index into the
                 // list the caller just emptied.
                 SetPicBoxValuesInList();
+                // The rebuilt entries take their times from the combo boxes, or the times shown
+                // after the delete would be cleared.
+                LoadTimeIntervals();
                 while (pictureId <= 9)
                 {
                     if (pictureId + 1 == 10)
