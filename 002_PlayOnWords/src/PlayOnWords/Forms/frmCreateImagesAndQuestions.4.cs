@@ -284,17 +284,17 @@ namespace PlayOnWords.Forms
             return (string[])alFiles.ToArray(typeof(string));
         }
 
-        private void CopyImageFiles(string variation)
-        {
-            CopyImageFiles(variation, lstDataImages);
-        }
-
         /// <summary>
         /// An entry is skipped when its path has no file name or the source file is missing. A
         /// picture is never copied over a file of the same name already in the folder, so the first
         /// one copied keeps that name.
         /// </summary>
-        internal static void CopyImageFiles(string variation, List<ImagesAndQuestionsQuestionnaire> lstDataImages)  // for copying the saved files into one folder, so they can be zipped into a single .triv file
+        private void CopyImageFiles(string variation)  // for copying the saved files into one folder, so they can be zipped into a single .triv file
+        {
+            CopyImageFilesOfList(variation, lstDataImages);
+        }
+
+        internal static void CopyImageFilesOfList(string variation, List<ImagesAndQuestionsQuestionnaire> lstDataImages)
         {
             foreach (var item in lstDataImages)
             {
@@ -391,11 +391,12 @@ namespace PlayOnWords.Forms
                 }
             }
         }
-        private void ZipFileWithNewExtension(string variation)
+        private void ZipFileWithNewExtension(string variation)  // for zipping the .xml, .jpg into a .triv file
         {
-            ZipFileWithNewExtension(variation, txtFileName.Text);
+            ZipFileOfName(variation, txtFileName.Text);
         }
-        internal static void ZipFileWithNewExtension(string variation, string name)  // for zipping the .xml, .jpg into a .triv file
+
+        internal static void ZipFileOfName(string variation, string name)
         {
             // The empty second argument to AddFile puts each entry at the root of the archive,
             // with no folder path.

@@ -246,13 +246,13 @@ namespace PlayOnWords.Forms
                     item.OriginalImagePath = ".\\" + variation + "\\" + Path.GetFileName(item.OriginalImagePath);
                 }
             }
-            frmCreateImagesAndQuestions.CopyImageFiles(variation, lstImages);
+            frmCreateImagesAndQuestions.CopyImageFilesOfList(variation, lstImages);
             XmlSerializer serializer = new XmlSerializer(typeof(List<Worth1000WordsQuestionnaire>));
             using (FileStream stream = new FileStream(GlobalValues.Path + "\\" + variation + "\\" + txtFileName.Text + ".xml", FileMode.Create))
             {
                 serializer.Serialize(stream, lstSave);
             }
-            frmCreateImagesAndQuestions.ZipFileWithNewExtension(variation, txtFileName.Text);
+            frmCreateImagesAndQuestions.ZipFileOfName(variation, txtFileName.Text);
             error = false;
         }
 
