@@ -111,9 +111,9 @@ namespace PlayOnWords.Tests
             {
                 pictures[i].OriginalImagePath = Path.Combine(dir, "src", names[2 * i] + ".png");
                 pictures[i].CroppedImagePath = Path.Combine(dir, "src", names[2 * i + 1] + ".png");
-                ((NumericUpDown)Get(form, "txtInitialValueWorth")).Value = 100 / (i + 1);
-                ((NumericUpDown)Get(form, "txtZoomOutSteps")).Value = 5 - 3 * i;
-                ((NumericUpDown)Get(form, "txtPointsToDeduct")).Value = 20 / (i + 1);
+                ((TextBox)Get(form, "txtInitialValueWorth")).Text = (100 / (i + 1)).ToString();
+                ((TextBox)Get(form, "txtZoomOutSteps")).Text = (5 - 3 * i).ToString();
+                ((TextBox)Get(form, "txtPointsToDeduct")).Text = (20 / (i + 1)).ToString();
                 if (i == 0) Click(form, "btnNext_Click");
             }
             form.SaveFile();
@@ -138,7 +138,7 @@ namespace PlayOnWords.Tests
             Click(form, "btnNext_Click");
             Assert.NotNull(form.picBoxImagePreview.Image);
             Assert.NotNull(form.picBoxCroppedImage.Image);
-            Assert.Equal(new decimal[] { 50, 2, 10 }, new[] { "txtInitialValueWorth", "txtZoomOutSteps", "txtPointsToDeduct" }.Select(n => ((NumericUpDown)Get(form, n)).Value));
+            Assert.Equal(new[] { "50", "2", "10" }, new[] { "txtInitialValueWorth", "txtZoomOutSteps", "txtPointsToDeduct" }.Select(n => ((TextBox)Get(form, n)).Text));
             form.Close();
 
             // OK leaves only the .triv behind.

@@ -25,9 +25,9 @@ namespace PlayOnWords.Forms
             this.gLabel5 = new gLabel.gLabel();
             this.gLabel6 = new gLabel.gLabel();
             this.gLabel7 = new gLabel.gLabel();
-            this.txtInitialValueWorth = new System.Windows.Forms.NumericUpDown();
-            this.txtZoomOutSteps = new System.Windows.Forms.NumericUpDown();
-            this.txtPointsToDeduct = new System.Windows.Forms.NumericUpDown();
+            this.txtInitialValueWorth = new System.Windows.Forms.TextBox();
+            this.txtZoomOutSteps = new System.Windows.Forms.TextBox();
+            this.txtPointsToDeduct = new System.Windows.Forms.TextBox();
             this.btnPrevious = new System.Windows.Forms.Button();
             this.btnNext = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -36,9 +36,6 @@ namespace PlayOnWords.Forms
             this.pnlWorth1000Words.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picBoxImagePreview)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBoxCroppedImage)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtInitialValueWorth)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtZoomOutSteps)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtPointsToDeduct)).BeginInit();
             this.SuspendLayout();
             // 
             // pnlHead
@@ -194,10 +191,10 @@ namespace PlayOnWords.Forms
             // 
             // gLabel5
             // 
-            this.gLabel5.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gLabel5.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gLabel5.ForeColor = System.Drawing.Color.White;
             this.gLabel5.GlowColor = System.Drawing.Color.Black;
-            this.gLabel5.Location = new System.Drawing.Point(20, 366);
+            this.gLabel5.Location = new System.Drawing.Point(20, 368);
             this.gLabel5.Name = "gLabel5";
             this.gLabel5.Size = new System.Drawing.Size(170, 30);
             this.gLabel5.Text = "Initial Value Worth";
@@ -206,21 +203,16 @@ namespace PlayOnWords.Forms
             // 
             this.txtInitialValueWorth.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtInitialValueWorth.Location = new System.Drawing.Point(192, 366);
-            this.txtInitialValueWorth.Maximum = new decimal(new int[] {
-            100000,
-            0,
-            0,
-            0});
             this.txtInitialValueWorth.Name = "txtInitialValueWorth";
             this.txtInitialValueWorth.Size = new System.Drawing.Size(70, 27);
             this.txtInitialValueWorth.TabIndex = 3;
             // 
             // gLabel6
             // 
-            this.gLabel6.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gLabel6.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gLabel6.ForeColor = System.Drawing.Color.White;
             this.gLabel6.GlowColor = System.Drawing.Color.Black;
-            this.gLabel6.Location = new System.Drawing.Point(270, 366);
+            this.gLabel6.Location = new System.Drawing.Point(270, 368);
             this.gLabel6.Name = "gLabel6";
             this.gLabel6.Size = new System.Drawing.Size(150, 30);
             this.gLabel6.Text = "Zoom Out Steps";
@@ -229,21 +221,16 @@ namespace PlayOnWords.Forms
             // 
             this.txtZoomOutSteps.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtZoomOutSteps.Location = new System.Drawing.Point(422, 366);
-            this.txtZoomOutSteps.Maximum = new decimal(new int[] {
-            100000,
-            0,
-            0,
-            0});
             this.txtZoomOutSteps.Name = "txtZoomOutSteps";
             this.txtZoomOutSteps.Size = new System.Drawing.Size(70, 27);
             this.txtZoomOutSteps.TabIndex = 4;
             // 
             // gLabel7
             // 
-            this.gLabel7.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gLabel7.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gLabel7.ForeColor = System.Drawing.Color.White;
             this.gLabel7.GlowColor = System.Drawing.Color.Black;
-            this.gLabel7.Location = new System.Drawing.Point(500, 366);
+            this.gLabel7.Location = new System.Drawing.Point(500, 368);
             this.gLabel7.Name = "gLabel7";
             this.gLabel7.Size = new System.Drawing.Size(150, 30);
             this.gLabel7.Text = "Points To Deduct";
@@ -252,11 +239,6 @@ namespace PlayOnWords.Forms
             // 
             this.txtPointsToDeduct.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPointsToDeduct.Location = new System.Drawing.Point(652, 366);
-            this.txtPointsToDeduct.Maximum = new decimal(new int[] {
-            100000,
-            0,
-            0,
-            0});
             this.txtPointsToDeduct.Name = "txtPointsToDeduct";
             this.txtPointsToDeduct.Size = new System.Drawing.Size(70, 27);
             this.txtPointsToDeduct.TabIndex = 5;
@@ -348,9 +330,6 @@ namespace PlayOnWords.Forms
             this.pnlWorth1000Words.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picBoxImagePreview)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBoxCroppedImage)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtInitialValueWorth)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtZoomOutSteps)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtPointsToDeduct)).EndInit();
             this.ResumeLayout(false);
 
         }

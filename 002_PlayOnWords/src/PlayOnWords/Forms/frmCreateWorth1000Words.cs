@@ -47,9 +47,9 @@ namespace PlayOnWords.Forms
         internal gLabel.gLabel gLabel5;
         internal gLabel.gLabel gLabel6;
         internal gLabel.gLabel gLabel7;
-        private System.Windows.Forms.NumericUpDown txtInitialValueWorth;
-        private System.Windows.Forms.NumericUpDown txtZoomOutSteps;
-        private System.Windows.Forms.NumericUpDown txtPointsToDeduct;
+        private System.Windows.Forms.TextBox txtInitialValueWorth;
+        private System.Windows.Forms.TextBox txtZoomOutSteps;
+        private System.Windows.Forms.TextBox txtPointsToDeduct;
         private System.Windows.Forms.Button btnPrevious;
         private System.Windows.Forms.Button btnNext;
         private System.Windows.Forms.Button btnSave;
@@ -142,17 +142,27 @@ namespace PlayOnWords.Forms
                 picBoxImagePreview.Load(GetFullPath(item.OriginalImagePath));
             if (!string.IsNullOrEmpty(item.CroppedImagePath))
                 picBoxCroppedImage.Load(GetFullPath(item.CroppedImagePath));
-            txtInitialValueWorth.Value = item.InitialValueWorth;
-            txtZoomOutSteps.Value = item.ZoomOutSteps;
-            txtPointsToDeduct.Value = item.PointsToDeduct;
+            txtInitialValueWorth.Text = item.InitialValueWorth.ToString();
+            txtZoomOutSteps.Text = item.ZoomOutSteps.ToString();
+            txtPointsToDeduct.Text = item.PointsToDeduct.ToString();
         }
 
         private void SetValuesInList()
         {
             Worth1000WordsQuestionnaire item = lstWorth1000Words[pictureCount - 1];
-            item.InitialValueWorth = (int)txtInitialValueWorth.Value;
-            item.ZoomOutSteps = (int)txtZoomOutSteps.Value;
-            item.PointsToDeduct = (int)txtPointsToDeduct.Value;
+            item.InitialValueWorth = ReadNumber(txtInitialValueWorth);
+            item.ZoomOutSteps = ReadNumber(txtZoomOutSteps);
+            item.PointsToDeduct = ReadNumber(txtPointsToDeduct);
+        }
+
+        /// <summary>
+        /// A box that holds no number counts as 0.
+        /// </summary>
+        private int ReadNumber(TextBox box)
+        {
+            int number;
+            int.TryParse(box.Text, out number);
+            return number;
         }
 
         private string BrowseImage(PictureBox picBox)
