@@ -1,0 +1,31 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace PlayOnWords.Tests
+{
+    /// <summary>
+    /// Reaches the forms' private controls and handlers, and answers a modal dialog from inside it
+    /// so that no test waits on a person.
+    /// </summary>
+    static class FormDriver
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static T Get<T>(object target, string name) =>
+            (T)target.GetType().GetField(name, Any).GetValue(target);
+
+        public static void Click(object target, string handler) =>
+            target.GetType().GetMethod(handler, Any).Invoke(target, new object[] { null, EventArgs.Empty });
+
+        /// <summary>
+        /// Runs answer once, when the dialog is next shown.
+        /// </summary>
+        public static void WhenShown(Form dialog, Action answer)
+        {
+            EventHandler handler = null;
+            handler = (s, e) => { dialog.Shown -= handler; answer(); };
+            dialog.Shown += handler;
+        }
+    }
+}
