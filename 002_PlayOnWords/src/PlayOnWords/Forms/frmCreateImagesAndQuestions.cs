@@ -776,11 +776,12 @@ namespace PlayOnWords.Forms
                 }
                 else if (ChkFrmValue == "Open")
                 {
-                    // For an opened quiz there is no error check between these steps. Only the
-                    // final message depends on the error flag.
+                    // For an opened quiz the zip runs only when OverwriteFile left error false, so
+                    // an empty name stops after its message.
                     CopyImageFiles(variation);
                     OverwriteFile(variation);
-                    ZipFileWithNewExtension(variation);
+                    if (!error)
+                        ZipFileWithNewExtension(variation);
                 }
             }
             // The success message and the reset of the edit flag both depend on error. A failed
@@ -886,18 +887,17 @@ namespace PlayOnWords.Forms
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
-            ResetPictureBoxImageLocation();
-
             // The archive is unpacked first for the same reason as in Next: ReadDataFromXmlFile
             // needs the files on disk.
             ExtractZipFileOfTrivExtension(variation);
 
             picSeriesCount = picSeriesCount - 1;
             // picSeriesCount is decremented before the check, so pressing Previous on series 1
-            // drops it to 0 and shows the message; it is then set back to 1, the series still
-            // shown.
+            // drops it to 0 and shows the message; it is then set back to 1, and series 1 stays
+            // on screen with its pictures.
             if (picSeriesCount >= 1)
             {
+                ResetPictureBoxImageLocation();
                 // checkAppendData marks that the user has gone back, so later steps can tell
                 // revisiting apart from first entry.
                 checkAppendData = true;
