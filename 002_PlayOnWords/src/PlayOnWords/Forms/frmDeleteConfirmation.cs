@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace PlayOnWords.Forms
@@ -58,12 +59,12 @@ namespace PlayOnWords.Forms
         /// Enter triggers Yes and Esc triggers No.
         /// </summary>
         /// <summary>
-        /// The shared instance is reused, so the message is set on every load with the picture
-        /// the caller named last.
+        /// The shared instance is reused, so the message is set on every load with the file name
+        /// of the picture the caller named last.
         /// </summary>
         private void frmDeleteConfirmation_Load(object sender, EventArgs e)
         {
-            lblMsg.Text = "Do you really want to delete the picture " + FileName + "?";
+            lblMsg.Text = "Do you really want to delete the picture " + Path.GetFileName(FileName) + "?";
         }
 
         private void btnYes_Click(object sender, EventArgs e)
