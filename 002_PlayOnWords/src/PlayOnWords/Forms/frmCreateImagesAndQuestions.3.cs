@@ -80,10 +80,9 @@ namespace PlayOnWords.Forms
             {
                 doc.Load(GlobalValues.Path + "\\" + variation + "\\" + txtFileName.Text + ".xml");
                 XmlElement root = doc.DocumentElement;
-                // This query does not filter by series. It returns the first Picture with this Id
-                // in document order, which is normally the one in the earliest series that has
-                // that Id.
-                XmlNode pictureNode = doc.SelectSingleNode("/ImagesAndQuestionsQuestionnaire/Series/Pictures/Picture[@Id='" + currentImageId + "']");
+                // Picture Ids restart at 1 in every series, so the query picks the picture by the
+                // series on screen as well as by its Id.
+                XmlNode pictureNode = doc.SelectSingleNode("/ImagesAndQuestionsQuestionnaire/Series[@Id='" + picSeriesCount + "']/Pictures/Picture[@Id='" + currentImageId + "']");
                 // If the file exists but has no picture with this Id, pictureNode is null and
                 // reading its attributes throws.
                 ImagePath = pictureNode.Attributes["ImagePath"].Value;
