@@ -24,7 +24,7 @@ namespace PlayOnWords.Tests
         public static void WhenShown(Form dialog, Action answer)
         {
             EventHandler handler = null;
-            handler = (s, e) => { dialog.Shown -= handler; answer(); };
+            handler = (s, e) => { dialog.Shown -= handler; dialog.BeginInvoke(answer); };
             dialog.Shown += handler;
         }
     }
