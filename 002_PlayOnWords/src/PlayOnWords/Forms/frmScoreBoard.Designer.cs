@@ -9,6 +9,8 @@ namespace PlayOnWords.Forms
 
         protected override void Dispose(bool disposing)
         {
+            // A closed board is disposed: the next GetInstance builds a new one.
+            frmInstance = null;
             if (disposing && (components != null))
             {
                 components.Dispose();

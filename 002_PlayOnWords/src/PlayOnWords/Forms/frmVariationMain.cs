@@ -30,6 +30,13 @@ namespace PlayOnWords.Forms
             set { lblGameTimeLeft.Text = value; }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            // A closed board is disposed: the next GetInstance builds a new one.
+            frmInstance = null;
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.lblGameTimeLeft = new Label();
