@@ -38,6 +38,7 @@ namespace PlayOnWords.Forms
             this.btnInstructions = new Button();
             this.btnCustomize = new Button();
             this.btnAbout = new Button();
+            this.btnEditor = new Button();
             this.btnPrevious = new Button();
             this.btnNext = new Button();
             this.tblPlayerPanel = new TableLayoutPanel();
@@ -244,6 +245,21 @@ namespace PlayOnWords.Forms
             this.btnAbout.UseVisualStyleBackColor = true;
             this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
             // 
+            // btnEditor
+            // 
+            this.btnEditor.BackgroundImage = Properties.Resources.btn_bg;
+            this.btnEditor.BackgroundImageLayout = ImageLayout.Stretch;
+            this.btnEditor.FlatStyle = FlatStyle.Popup;
+            this.btnEditor.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.btnEditor.ForeColor = Color.White;
+            this.btnEditor.Location = new Point(12, 655);
+            this.btnEditor.Name = "btnEditor";
+            this.btnEditor.Size = new Size(230, 36);
+            this.btnEditor.TabIndex = 27;
+            this.btnEditor.Text = "EDITOR";
+            this.btnEditor.UseVisualStyleBackColor = true;
+            this.btnEditor.Click += new System.EventHandler(this.btnEditor_Click);
+            // 
             // btnPrevious
             // 
             this.btnPrevious.BackgroundImage = Properties.Resources.btn_bg;
@@ -298,7 +314,7 @@ namespace PlayOnWords.Forms
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackgroundImage = Properties.Resources.approved_game_bg_slice;
-            this.ClientSize = new Size(1072, 668);
+            this.ClientSize = new Size(1072, 703);
             this.Controls.Add(this.grpVariation);
             this.Controls.Add(this.lblContestant);
             this.Controls.Add(this.cmbContestant);
@@ -311,6 +327,7 @@ namespace PlayOnWords.Forms
             this.Controls.Add(this.btnInstructions);
             this.Controls.Add(this.btnCustomize);
             this.Controls.Add(this.btnAbout);
+            this.Controls.Add(this.btnEditor);
             this.Controls.Add(this.btnPrevious);
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.tblPlayerPanel);
@@ -342,6 +359,7 @@ namespace PlayOnWords.Forms
         private Button btnInstructions;
         private Button btnCustomize;
         private Button btnAbout;
+        private Button btnEditor;
         private Button btnPrevious;
         private Button btnNext;
         internal TableLayoutPanel tblPlayerPanel;

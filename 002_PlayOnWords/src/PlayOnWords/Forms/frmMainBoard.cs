@@ -176,5 +176,10 @@ namespace PlayOnWords.Forms
         {
             frmAbout.GetInstance().ShowDialog();
         }
+
+        private void btnEditor_Click(object sender, EventArgs e)
+        {
+            frmEditor.GetInstance().ShowDialog();
+        }
     }
 }
