@@ -78,6 +78,30 @@ namespace PlayOnWords.Tests
         }
 
         [Fact]
+        public void EachEditorGridKeepsItsOwnRows()
+        {
+            foreach (var (chkVar, name) in new[] { ("stw", "Words1"), ("cmi", "Clues1"), ("cmi", "Clues2") })
+            {
+                frmCreateVariationFile form = OpenWords(chkVar, "CreateNew", null);
+                ((TextBox)Get(form, "txtFileName")).Text = name;
+                form.SaveFile();
+                form.Close();
+            }
+            frmEditor editor = new frmEditor();
+            editor.Show();
+            ((RadioButton)Get(editor, "rdbcmi")).Checked = true;
+            DataGridView grid = (DataGridView)Get(editor, "dgvFileClueMeIn");
+            grid.CurrentCell = grid.Rows[1].Cells["Open2"];
+
+            frmCreateVariationFile deck = frmCreateVariationFile.GetInstance();
+            string opened = null;
+            FormDriver.WhenShown(deck, () => { opened = ((TextBox)Get(deck, "txtFileName")).Text; deck.Close(); });
+            Call(editor, "dgvFileClueMeIn_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Open2"].Index, 1));
+            Assert.Equal("Clues2", opened);
+            editor.Close();
+        }
+
+        [Fact]
         public void ClueMeInKeepsDefinitions()
         {
             frmCreateVariationFile form = OpenWords("cmi", "CreateNew", null);

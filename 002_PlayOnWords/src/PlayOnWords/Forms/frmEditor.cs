@@ -22,8 +22,9 @@ namespace PlayOnWords.Forms
         private bool enableFormLevelDoubleBuffering = true;
 
         /// <summary>
-        /// One list backs whichever grid is showing. Each show method clears it before refilling,
-        /// so only one variation's files are ever in it at a time.
+        /// One list collects the files of the variation being shown. Each show method clears it
+        /// before refilling, and each grid is bound to a copy of it, so every grid keeps its own
+        /// rows and binding position.
         /// </summary>
         private List<FileNames> lstDataFiles;
 
@@ -736,11 +737,11 @@ namespace PlayOnWords.Forms
                     dgvFileSayTheWord.Columns["FileName"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                     dgvFileSayTheWord.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
                     dgvFileSayTheWord.Columns["FileName"].DataPropertyName = "FileName";
-                    // Setting DataSource back to the same List instance would not refresh the
-                    // grid, because List<T> sends no change notifications. Setting it to null
-                    // first makes the grid rebind and show the refilled list.
+                    // The grid is bound to a copy of the list, so grids bound earlier with other
+                    // row counts keep their own binding position. Setting it to null first makes
+                    // the grid rebind and show the refilled list.
                     dgvFileSayTheWord.DataSource = null;
-                    dgvFileSayTheWord.DataSource = lstDataFiles;
+                    dgvFileSayTheWord.DataSource = new List<FileNames>(lstDataFiles);
                 }
                 else if(variation == "Alphabetics")
                 {
@@ -750,7 +751,7 @@ namespace PlayOnWords.Forms
                     dgvFileAlphabetics.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
                     dgvFileAlphabetics.Columns["FileName1"].DataPropertyName = "FileName";
                     dgvFileAlphabetics.DataSource = null;
-                    dgvFileAlphabetics.DataSource = lstDataFiles;
+                    dgvFileAlphabetics.DataSource = new List<FileNames>(lstDataFiles);
                 }
                 else if(variation == "Clue Me In")
                 {
@@ -760,7 +761,7 @@ namespace PlayOnWords.Forms
                     dgvFileClueMeIn.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
                     dgvFileClueMeIn.Columns["FileName2"].DataPropertyName = "FileName";
                     dgvFileClueMeIn.DataSource = null;
-                    dgvFileClueMeIn.DataSource = lstDataFiles;
+                    dgvFileClueMeIn.DataSource = new List<FileNames>(lstDataFiles);
                 }
                 else if (variation == "You Are The Host")
                 {
@@ -770,7 +771,7 @@ namespace PlayOnWords.Forms
                     dgvFileYouAreTheHost.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
                     dgvFileYouAreTheHost.Columns["FileName3"].DataPropertyName = "FileName";
                     dgvFileYouAreTheHost.DataSource = null;
-                    dgvFileYouAreTheHost.DataSource = lstDataFiles;
+                    dgvFileYouAreTheHost.DataSource = new List<FileNames>(lstDataFiles);
                 }
                 else if (variation == "Images And Questions")
                 {
@@ -780,7 +781,7 @@ namespace PlayOnWords.Forms
                     dgvFileImagesAndQuestions.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
                     dgvFileImagesAndQuestions.Columns["FileName4"].DataPropertyName = "FileName";
                     dgvFileImagesAndQuestions.DataSource = null;
-                    dgvFileImagesAndQuestions.DataSource = lstDataFiles;
+                    dgvFileImagesAndQuestions.DataSource = new List<FileNames>(lstDataFiles);
                 }
                 else if (variation == "Worth 1000 Words")
                 {
@@ -790,7 +791,7 @@ namespace PlayOnWords.Forms
                     dgvFileWorth1000Words.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
                     dgvFileWorth1000Words.Columns["FileName5"].DataPropertyName = "FileName";
                     dgvFileWorth1000Words.DataSource = null;
-                    dgvFileWorth1000Words.DataSource = lstDataFiles;
+                    dgvFileWorth1000Words.DataSource = new List<FileNames>(lstDataFiles);
                 }
             }
             catch(Exception ex)
