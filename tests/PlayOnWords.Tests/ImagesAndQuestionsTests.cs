@@ -91,17 +91,21 @@ namespace PlayOnWords.Tests
             return doc;
         }
 
-        static void Answer(Form dialog, bool yes)
+        // Runs act once, the next time the form is shown; Shown fires only on a form's first showing.
+        static void WhenVisible(Form dialog, Action act)
         {
             EventHandler shown = null;
             shown = (s, e) =>
             {
                 if (!dialog.Visible) return;
                 dialog.VisibleChanged -= shown;
-                dialog.BeginInvoke((Action)(() => (yes ? dialog.AcceptButton : dialog.CancelButton).PerformClick()));
+                dialog.BeginInvoke(act);
             };
             dialog.VisibleChanged += shown;
         }
+
+        static void Answer(Form dialog, bool yes) =>
+            WhenVisible(dialog, () => (yes ? dialog.AcceptButton : dialog.CancelButton).PerformClick());
 
         int Shown() => Enumerable.Range(1, 10).Count(i => Preview(i).Image != null);
 
@@ -140,6 +144,44 @@ namespace PlayOnWords.Tests
             Click("btnPrevious_Click");
             Assert.Equal(3, Shown());
             Assert.Equal("Q1", Questions[0].Question);
+        }
+
+        [Fact]
+        public void NewDeckAfterAnOpenedOne_StartsWithEmptyQuestions()
+        {
+            OpenForm(null, "CreateNew", "Old");
+            AddPicture(1, "a", Color.Red, "Q1");
+            AddPicture(2, "b", Color.Green, "Q2");
+            Save();
+            form.Close();
+            Unpack("Old");
+
+            // The Editor shows the one reused form modally: first Open with a question in edit,
+            // then Create New.
+            typeof(frmCreateImagesAndQuestions).GetField("frmInstance", All).SetValue(null, null);
+            frmCreateImagesAndQuestions.FileName = "Old";
+            frmCreateImagesAndQuestions.ChkFrmValue = "Open";
+            form = frmCreateImagesAndQuestions.GetInstance();
+            DataGridView grid = (DataGridView)Get(form, "dgvImagesAndQuestions");
+            WhenVisible(form, () =>
+            {
+                grid.CurrentCell = grid.Rows[1].Cells["Questions"];
+                grid.BeginEdit(false);
+                form.Close();
+            });
+            form.ShowDialog();
+            frmCreateImagesAndQuestions.FileName = null;
+            frmCreateImagesAndQuestions.ChkFrmValue = "CreateNew";
+            WhenVisible(form, () =>
+            {
+                ((TextBox)Get(form, "txtFileName")).Text = "New";
+                grid.CurrentCell = grid.Rows[0].Cells["Questions"];
+                AddPicture(1, "c", Color.Blue, "Q3");
+                Save();
+                form.Close();
+            });
+            form.ShowDialog();
+            Assert.Equal(new[] { "Q3" }, DeckXml("New").SelectNodes("//Question/@Q").Cast<XmlNode>().Select(n => n.Value).Where(q => q != ""));
         }
 
         [Fact]

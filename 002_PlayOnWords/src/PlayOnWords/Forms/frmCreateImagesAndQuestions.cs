@@ -220,6 +220,9 @@ namespace PlayOnWords.Forms
 
             checkNextOpen = false;
             checkAppendData = false;
+            // Unbinding before the list is emptied ends a cell edit left from the last deck on that
+            // deck's row, and makes the grid rebind to the refilled list.
+            dgvImagesAndQuestions.DataSource = null;
             lstDataImagesAndQuestions.Clear();
             lstDataImages.Clear();
 
