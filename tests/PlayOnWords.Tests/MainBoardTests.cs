@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -96,7 +97,7 @@ namespace PlayOnWords.Tests
             Assert.False(instructions.Visible);
         }
 
-        void Customize(string option, string title, string productName)
+        void Customize(string option, string title, string productName, string backColor = "")
         {
             frmCustomize customize = frmCustomize.GetInstance();
             WhenShown(customize, () =>
@@ -104,6 +105,7 @@ namespace PlayOnWords.Tests
                 Get<RadioButton>(customize, option).Checked = true;
                 Get<TextBox>(customize, "txtScoreBoard").Text = title;
                 Get<TextBox>(customize, "txtProductName").Text = productName;
+                Get<TextBox>(customize, "txtBackColor").Text = backColor;
                 Get<Button>(customize, "btnSave").PerformClick();
             });
             Click(board, "btnCustomize_Click");
@@ -115,9 +117,11 @@ namespace PlayOnWords.Tests
             frmScoreBoard scoreBoard = frmScoreBoard.GetInstance();
             try
             {
-                Customize("rdbCustom", "Grand Final", "Quiz Night");
+                Customize("rdbCustom", "Grand Final", "Quiz Night", "Navy");
                 Assert.Equal("Grand Final", Get<Label>(scoreBoard, "lblTitle").Text);
                 Assert.Equal("Quiz Night", board.Text);
+                Assert.Equal(Color.Navy, scoreBoard.BackColor);
+                Assert.Null(scoreBoard.BackgroundImage);
 
                 Customize("rdbHideLogo", "Grand Final", "Quiz Night");
                 Assert.Null(Get<PictureBox>(scoreBoard, "picLogo").Image);
@@ -128,6 +132,7 @@ namespace PlayOnWords.Tests
             }
             Assert.Equal(GlobalValues.DefaultScoreBoardTitle, Get<Label>(scoreBoard, "lblTitle").Text);
             Assert.Same(GlobalValues.DefaultImage, Get<PictureBox>(scoreBoard, "picLogo").Image);
+            Assert.NotNull(scoreBoard.BackgroundImage);
             Assert.Equal(GlobalValues.DefaultProductName, board.Text);
         }
 

@@ -49,7 +49,8 @@ namespace PlayOnWords.Forms
 
         /// <summary>
         /// Default settings show the default title and logo; custom ones the saved title, logo,
-        /// font, colours and background where set; hide shows no logo.
+        /// font, colours and background where set, a colour alone with no picture over it; hide
+        /// shows no logo.
         /// </summary>
         internal void ApplyCustomValues()
         {
@@ -66,7 +67,8 @@ namespace PlayOnWords.Forms
                 lblTitle.Font = new Font(custom && !string.IsNullOrEmpty(CustomValues.FontType) ? CustomValues.FontType : Font.FontFamily.Name, lblTitle.Font.Size, lblTitle.Font.Style);
                 lblTitle.ForeColor = custom && !string.IsNullOrEmpty(CustomValues.FontColor) ? ColorFromName(CustomValues.FontColor) : Color.White;
                 BackColor = custom && !string.IsNullOrEmpty(CustomValues.BackgroundColor) ? ColorFromName(CustomValues.BackgroundColor) : SystemColors.Control;
-                BackgroundImage = custom && !string.IsNullOrEmpty(CustomValues.BackgroundImagePath) ? Image.FromFile(CustomValues.BackgroundImagePath) : Properties.Resources.approved_game_bg_slice;
+                BackgroundImage = custom && !string.IsNullOrEmpty(CustomValues.BackgroundImagePath) ? Image.FromFile(CustomValues.BackgroundImagePath)
+                    : custom && !string.IsNullOrEmpty(CustomValues.BackgroundColor) ? null : Properties.Resources.approved_game_bg_slice;
             }
             catch (Exception exp)
             {
