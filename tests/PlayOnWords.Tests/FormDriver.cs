@@ -19,13 +19,19 @@ namespace PlayOnWords.Tests
             target.GetType().GetMethod(handler, Any).Invoke(target, new object[] { null, EventArgs.Empty });
 
         /// <summary>
-        /// Runs answer once, when the dialog is next shown.
+        /// Runs answer once, when the dialog is next shown; Shown fires only on a form's first
+        /// showing, so a reused form is caught as it becomes visible.
         /// </summary>
         public static void WhenShown(Form dialog, Action answer)
         {
             EventHandler handler = null;
-            handler = (s, e) => { dialog.Shown -= handler; dialog.BeginInvoke(answer); };
-            dialog.Shown += handler;
+            handler = (s, e) =>
+            {
+                if (!dialog.Visible) return;
+                dialog.VisibleChanged -= handler;
+                dialog.BeginInvoke(answer);
+            };
+            dialog.VisibleChanged += handler;
         }
     }
 }

@@ -91,21 +91,8 @@ namespace PlayOnWords.Tests
             return doc;
         }
 
-        // Runs act once, the next time the form is shown; Shown fires only on a form's first showing.
-        static void WhenVisible(Form dialog, Action act)
-        {
-            EventHandler shown = null;
-            shown = (s, e) =>
-            {
-                if (!dialog.Visible) return;
-                dialog.VisibleChanged -= shown;
-                dialog.BeginInvoke(act);
-            };
-            dialog.VisibleChanged += shown;
-        }
-
         static void Answer(Form dialog, bool yes) =>
-            WhenVisible(dialog, () => (yes ? dialog.AcceptButton : dialog.CancelButton).PerformClick());
+            FormDriver.WhenShown(dialog, () => (yes ? dialog.AcceptButton : dialog.CancelButton).PerformClick());
 
         int Shown() => Enumerable.Range(1, 10).Count(i => Preview(i).Image != null);
 
@@ -163,7 +150,7 @@ namespace PlayOnWords.Tests
             frmCreateImagesAndQuestions.ChkFrmValue = "Open";
             form = frmCreateImagesAndQuestions.GetInstance();
             DataGridView grid = (DataGridView)Get(form, "dgvImagesAndQuestions");
-            WhenVisible(form, () =>
+            FormDriver.WhenShown(form, () =>
             {
                 grid.CurrentCell = grid.Rows[1].Cells["Questions"];
                 grid.BeginEdit(false);
@@ -172,7 +159,7 @@ namespace PlayOnWords.Tests
             form.ShowDialog();
             frmCreateImagesAndQuestions.FileName = null;
             frmCreateImagesAndQuestions.ChkFrmValue = "CreateNew";
-            WhenVisible(form, () =>
+            FormDriver.WhenShown(form, () =>
             {
                 ((TextBox)Get(form, "txtFileName")).Text = "New";
                 grid.CurrentCell = grid.Rows[0].Cells["Questions"];
