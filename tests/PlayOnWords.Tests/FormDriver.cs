@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -32,6 +33,21 @@ namespace PlayOnWords.Tests
                 dialog.BeginInvoke(answer);
             };
             dialog.VisibleChanged += handler;
+        }
+
+        /// <summary>
+        /// Presses OK on each message box that shows until the returned timer is disposed.
+        /// </summary>
+        public static Timer CloseMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box != null) box.Close();
+            };
+            timer.Start();
+            return timer;
         }
     }
 }

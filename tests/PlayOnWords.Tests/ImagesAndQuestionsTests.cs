@@ -125,9 +125,15 @@ namespace PlayOnWords.Tests
             Assert.Equal("Q2", Questions[1].Question);
             Assert.Equal("AQ3", Questions[2].Answer);
             Assert.Equal("7", Time(3).SelectedItem);
+            // Previous on series 1 stays there, so Next goes on to series 2.
+            using (FormDriver.CloseMessageBoxes()) Click("btnPrevious_Click");
             Click("btnNext_Click");
             Assert.Equal(2, Shown());
             Assert.Equal("Q5", Questions[1].Question);
+            // The delete dialog names the picture of the series on screen.
+            Answer(frmDeleteConfirmation.GetInstance(), false);
+            Click("picBoxDeleteImage1_Click");
+            Assert.EndsWith("d.png", frmDeleteConfirmation.FileName);
             Click("btnPrevious_Click");
             Assert.Equal(3, Shown());
             Assert.Equal("Q1", Questions[0].Question);
@@ -169,6 +175,23 @@ namespace PlayOnWords.Tests
             });
             form.ShowDialog();
             Assert.Equal(new[] { "Q3" }, DeckXml("New").SelectNodes("//Question/@Q").Cast<XmlNode>().Select(n => n.Value).Where(q => q != ""));
+        }
+
+        [Fact]
+        public void CopyAllAndNext_StopAtTwentySeries()
+        {
+            OpenForm(null, "CreateNew", "Long");
+            AddPicture(1, "a", Color.Red, "Q1");
+            using (FormDriver.CloseMessageBoxes())
+            {
+                for (int i = 0; i < 21; i++) Click("btnCopyAllToNextSeries_Click");
+                Click("btnNext_Click");
+                Click("btnNext_Click");
+            }
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(deckDir, "Long.xml"));
+            Assert.Equal(20, doc.SelectNodes("//Series").Count);
+            Assert.Null(doc.SelectSingleNode("//Series[@Id='21']"));
         }
 
         [Fact]

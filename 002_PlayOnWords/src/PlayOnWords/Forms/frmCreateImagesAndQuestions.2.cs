@@ -48,8 +48,8 @@ namespace PlayOnWords.Forms
                 }
                 // From here on, saves append to the existing file instead of creating a new one.
                 checkAppendData = true;
-                // The counter goes up even past the limit. At 21 the label keeps showing 20 and
-                // only the limit message appears.
+                // At 21 the label keeps showing 20, the limit message appears and the counter is
+                // set back to 20, so no later save writes a series past the limit.
                 picSeriesCount += 1;
                 if (picSeriesCount <= 20)
                 {
@@ -61,6 +61,7 @@ namespace PlayOnWords.Forms
                 else
                 {
                     MessageBox.Show("Only 20 Pictures Series can be created");
+                    picSeriesCount = 20;
                 }
             }
         }
@@ -107,8 +108,9 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage1_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
-            // A PictureId of 0 means the slot was never saved, so no stored name is looked up. The
-            // dialog then shows whatever FileName was set last.
+            // The dialog names the picture on screen. A PictureId of 0 means the slot was not read
+            // from the file, so no stored name is looked up in its place.
+            frmDeleteConfirmation.FileName = picBoxPreview1.ImageLocation;
             if (lstDataImages[0].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[0].PictureId);
@@ -171,6 +173,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage2_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview2.ImageLocation;
             if (lstDataImages[1].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[1].PictureId);
@@ -220,6 +223,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage3_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview3.ImageLocation;
             if (lstDataImages[2].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[2].PictureId);
@@ -269,6 +273,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage4_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview4.ImageLocation;
             if (lstDataImages[3].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[3].PictureId);
@@ -319,6 +324,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage5_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview5.ImageLocation;
             if (lstDataImages[4].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[4].PictureId);
@@ -369,6 +375,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage6_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview6.ImageLocation;
             if (lstDataImages[5].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[5].PictureId);
@@ -418,6 +425,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage7_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview7.ImageLocation;
             if (lstDataImages[6].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[6].PictureId);
@@ -467,6 +475,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage8_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview8.ImageLocation;
             if (lstDataImages[7].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[7].PictureId);
@@ -516,6 +525,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage9_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview9.ImageLocation;
             if (lstDataImages[8].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[8].PictureId);
@@ -565,6 +575,7 @@ namespace PlayOnWords.Forms
         private void picBoxDeleteImage10_Click(object sender, EventArgs e)
         {
             frmDeleteConfirmation.ChkVar = "imaq";
+            frmDeleteConfirmation.FileName = picBoxPreview10.ImageLocation;
             if (lstDataImages[9].PictureId != 0)
             {
                 frmDeleteConfirmation.FileName = GetImageName(lstDataImages[9].PictureId);
@@ -832,6 +843,7 @@ namespace PlayOnWords.Forms
             else
             {
                 MessageBox.Show("Only 20 Pictures Series can be created");
+                picSeriesCount = 20;
             }
 
         }
@@ -863,6 +875,7 @@ namespace PlayOnWords.Forms
             else
             {
                 MessageBox.Show("Only 20 Pictures Series can be created");
+                picSeriesCount = 20;
             }
         }
 

@@ -277,10 +277,12 @@ namespace PlayOnWords.Forms
             {
                 // SelectSingleNode returns the first Series with this Id in document order. When
                 // an older series with the same Id exists, that older one is removed and the
-                // series just appended replaces it.
+                // series just appended replaces it; when none does, the lookup finds the appended
+                // series itself, which stays.
                 XmlNode pictureNode = doc.SelectSingleNode("/ImagesAndQuestionsQuestionnaire/Series[@Id='" + seriesCount + "']");
                 // remove outer node from document.
-                pictureNode.ParentNode.RemoveChild(pictureNode);
+                if (pictureNode != seriesNode)
+                    pictureNode.ParentNode.RemoveChild(pictureNode);
             }            
             XmlNode questions;
             // The picture and question lists are written in full for this series, the same way as
@@ -354,9 +356,11 @@ namespace PlayOnWords.Forms
             if (ChkFrmValue == "CreateNew")
             {
                 // The first Series with this Id in document order is removed. If an earlier series
-                // already had this Id, the newly appended one takes its place.
+                // already had this Id, the newly appended one takes its place; if none did, the
+                // first one is the appended series, which is kept.
                 XmlNode pictureNode = doc.SelectSingleNode("/ImagesAndQuestionsQuestionnaire/Series[@Id='" + seriesCount + "']");
-                pictureNode.ParentNode.RemoveChild(pictureNode);
+                if (pictureNode != seriesNode)
+                    pictureNode.ParentNode.RemoveChild(pictureNode);
             }
             XmlNode questions;
             foreach (ImagesAndQuestionsQuestionnaire item in lstDataImages)

@@ -91,7 +91,9 @@ namespace PlayOnWords.Forms
 		{
 			try
 			{
-				frmCreateWorth1000Words frmCreateWorth1000Words = new frmCreateWorth1000Words();
+				// The Worth 1000 Words form is the one instance the Editor shows, so its own
+				// pictures are the ones released here; its Load shows them again.
+				frmCreateWorth1000Words frmCreateWorth1000Words = frmCreateWorth1000Words.GetInstance();
 
 				//ensure the PictureBox isn't using the file
 				if (frmCreateWorth1000Words.picBoxImagePreview.Image != null)
@@ -99,10 +101,12 @@ namespace PlayOnWords.Forms
 					// The image files are disposed first because a loaded Image can hold its file
 					// open, and deleting it would then fail.
 					frmCreateWorth1000Words.picBoxImagePreview.Image.Dispose();
+					frmCreateWorth1000Words.picBoxImagePreview.Image = null;
 				}
 				if (frmCreateWorth1000Words.picBoxCroppedImage.Image != null)
 				{
 					frmCreateWorth1000Words.picBoxCroppedImage.Image.Dispose();
+					frmCreateWorth1000Words.picBoxCroppedImage.Image = null;
 				}
 				//now your file is safe to delete
 				string[] filePaths1 = getFiles(GlobalValues.Path + "\\" + variation + "\\", @"*.jpg|*.jpeg|*.gif|*.bmp|*.tiff|*.png|*.tif", System.IO.SearchOption.AllDirectories);
@@ -216,7 +220,7 @@ namespace PlayOnWords.Forms
 		private void ShowVideo(object sender, EventArgs e)
 		{
 			if (rdbYouAreTheHost.Checked)
-				Process.Start("https://youtube.com//embed/ozocu1rAt1s?start=56&end=&72&autoplay=1");
+				Process.Start("https://youtube.com//embed/ozocu1rAt1s?start=56&end=72&autoplay=1");
 			else if (rdbstw.Checked)
 				Process.Start("https://youtube.com/embed/yPbdV9_fe8Y?start=109&end=129&autoplay=1");
 			else if (rdbalpha.Checked)

@@ -370,6 +370,9 @@ namespace PlayOnWords.Forms
         {
             try
             {
+                // A click on the column header row gives a RowIndex of -1 and acts on no row.
+                if (e.RowIndex < 0)
+                    return;
                 foreach (DataGridViewRow row in dgvFileSayTheWord.Rows)
                 {
                     if (row.Selected)
@@ -421,6 +424,9 @@ namespace PlayOnWords.Forms
         {
             try
             {
+                // A click on the column header row gives a RowIndex of -1 and acts on no row.
+                if (e.RowIndex < 0)
+                    return;
                 foreach (DataGridViewRow row in dgvFileAlphabetics.Rows)
                 {
                     if (row.Selected)
@@ -465,6 +471,9 @@ namespace PlayOnWords.Forms
         {
             try
             {
+                // A click on the column header row gives a RowIndex of -1 and acts on no row.
+                if (e.RowIndex < 0)
+                    return;
                 foreach (DataGridViewRow row in dgvFileClueMeIn.Rows)
                 {
                     if (row.Selected)
@@ -507,6 +516,9 @@ namespace PlayOnWords.Forms
         {
             try
             {
+                // A click on the column header row gives a RowIndex of -1 and acts on no row.
+                if (e.RowIndex < 0)
+                    return;
                 foreach (DataGridViewRow row in dgvFileYouAreTheHost.Rows)
                 {
                     if (row.Selected)
@@ -601,6 +613,9 @@ namespace PlayOnWords.Forms
         {
             try
             {
+                // A click on the column header row gives a RowIndex of -1 and acts on no row.
+                if (e.RowIndex < 0)
+                    return;
                 foreach (DataGridViewRow row in dgvFileWorth1000Words.Rows)
                 {
                     if (row.Selected)
