@@ -31,6 +31,7 @@ namespace ValteTo
         {
             this.components = new System.ComponentModel.Container();
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Resize += new System.EventHandler(this.OnResize);
         }
 
         #endregion

@@ -45,7 +45,7 @@ namespace ValteTo
         /// <summary>
         /// Fits the file inside width by height at the smaller of the two scales, keeping the
         /// aspect ratio. For example, 800×600 into 200×200 gives 0.25 and 0.33, so 200×150. Smaller
-        /// images are enlarged, and sizes truncate toward zero.
+        /// images are enlarged, and sizes truncate toward zero but keep at least one pixel.
         /// </summary>
         public void LoadImage(string imageFilename, int width, int height)
         {
@@ -62,8 +62,11 @@ namespace ValteTo
             double heightRatio = (double)maxHeight / (double)imgHeight;
             double ratio = widthRatio <= heightRatio ? widthRatio : heightRatio;
 
-            imgWidth = (int)(imgWidth * ratio);
-            imgHeight = (int)(imgHeight * ratio);
+            imgWidth = Math.Max(1, (int)(imgWidth * ratio));
+            imgHeight = Math.Max(1, (int)(imgHeight * ratio));
+            // The scaled copy of an earlier load is released before it is replaced.
+            if (m_Image != null)
+                m_Image.Dispose();
             m_Image = new Bitmap(imgWidth, imgHeight);
 
             Graphics dimg = Graphics.FromImage(m_Image);
@@ -99,7 +102,7 @@ namespace ValteTo
             int x = 4 + (maxWidth - imgWidth) / 2;
             int y = 4 + (maxHeight - imgHeight) / 2;
 
-            gr.DrawRectangle(new Pen(Color.Gray), x, y, imgWidth, imgHeight);
+            gr.DrawRectangle(Pens.Gray, x, y, imgWidth, imgHeight);
 
             if (m_IsThumbnail)
             {
@@ -107,11 +110,11 @@ namespace ValteTo
                 // the drop shadow.
                 for (int i = 0; i < 3; i++)
                 {
-                    gr.DrawLine(new Pen(Color.DarkGray),
+                    gr.DrawLine(Pens.DarkGray,
                         new Point(x + 3, y + imgHeight + 1 + i),
                         new Point(x + imgWidth + 3, y + imgHeight + 1 + i));
 
-                    gr.DrawLine(new Pen(Color.DarkGray),
+                    gr.DrawLine(Pens.DarkGray,
                         new Point(x + imgWidth + 1 + i, y + 3),
                         new Point(x + imgWidth + 1 + i, y + imgHeight + 3));
                 }
@@ -123,8 +126,9 @@ namespace ValteTo
             // pixels outside the image edge.
             if (m_IsActive)
             {
-                gr.DrawRectangle(new Pen(Color.White, 1), x, y, imgWidth, imgHeight);
-                gr.DrawRectangle(new Pen(Color.Blue, 2), x - 2, y - 2, imgWidth + 4, imgHeight + 4);
+                gr.DrawRectangle(Pens.White, x, y, imgWidth, imgHeight);
+                using (Pen pen = new Pen(Color.Blue, 2))
+                    gr.DrawRectangle(pen, x - 2, y - 2, imgWidth + 4, imgHeight + 4);
             }
         }
         private void OnResize(object sender, EventArgs e)

@@ -317,6 +317,7 @@ namespace ValteTo
                 AdjustBoardLayout();
                 for (int j = i; j >= totalCards+1; j--)
                 {
+                    ht[begin.ToString()].Dispose();
                     ht.Remove(begin.ToString());
                     begin--;
                 }
@@ -389,6 +390,8 @@ namespace ValteTo
                     value = 50;
                 this.Visible = false;
                 totalCards = value;
+                foreach (UCCard card in ht.Values)
+                    card.Dispose();
                 ht.Clear();
                 tblPnlPocketContainer.Controls.Clear();
                 tblPnlPocketContainer.ColumnStyles.Clear();
