@@ -451,11 +451,11 @@ namespace Transceiver
         /// real press. Remote and Button are stored exactly as given, even if no real packet could
         /// produce them. BatteryPower is left at 0.
         /// </summary>
-        internal RemoteEventArgs(int Transceiver, Button Button)
+        internal RemoteEventArgs(int Remote, Button Button)
         {
             IsFake = true;
 
-            Remote = Transceiver;
+            this.Remote = Remote;
             this.Button = Button;
 
             // For R3 this reverses the lookup by scanning the whole table. Tuple.Equals compares
@@ -465,7 +465,7 @@ namespace Transceiver
             // position in _R4Buttons becomes the second byte. A button not in that array gives
             // IndexOf -1, which the unchecked cast turns into 255. The third byte is fixed at 128,
             // which the receiving constructor would read as about 100.8 percent.
-            RawData = (Wireless.IsR3 ? _playerMap.FirstOrDefault(Entry => Entry.Value.Equals(Tuple.Create(Transceiver, Button))).Key : new byte[] { (byte)Transceiver, (byte)_R4Buttons.ToList().IndexOf(Button), 128 });
+            RawData = (Wireless.IsR3 ? _playerMap.FirstOrDefault(Entry => Entry.Value.Equals(Tuple.Create(Remote, Button))).Key : new byte[] { (byte)Remote, (byte)_R4Buttons.ToList().IndexOf(Button), 128 });
         }
 
         /// <summary>
