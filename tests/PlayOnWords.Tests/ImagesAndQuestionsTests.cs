@@ -221,6 +221,20 @@ namespace PlayOnWords.Tests
             XmlDocument doc = new XmlDocument();
             doc.Load(Path.Combine(deckDir, "Del.xml"));
             Assert.Equal(1, doc.SelectNodes("//Picture").Count);
+
+            // A slot filled after a saved picture was deleted is not in the file under its old Id.
+            OpenForm(null, "CreateNew", "nd1");
+            AddPicture(1, "red", Color.Red, "Q1");
+            AddPicture(2, "blue", Color.Blue, "Q2");
+            Save();
+            Answer(frmDeleteConfirmation.GetInstance(), true);
+            Click("picBoxDeleteImage1_Click");
+            Save();
+            AddPicture(2, "cyan", Color.Cyan, "Q3");
+            Answer(frmDeleteConfirmation.GetInstance(), false);
+            Click("picBoxDeleteImage2_Click");
+            Assert.Equal("cyan.png", Path.GetFileName(frmDeleteConfirmation.FileName));
+            Assert.Equal("cyan", Path.GetFileNameWithoutExtension(Preview(2).ImageLocation));
         }
 
         [Fact]

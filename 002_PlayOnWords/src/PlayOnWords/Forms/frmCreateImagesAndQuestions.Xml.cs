@@ -83,9 +83,16 @@ namespace PlayOnWords.Forms
                 // Picture Ids restart at 1 in every series, so the query picks the picture by the
                 // series on screen as well as by its Id.
                 XmlNode pictureNode = doc.SelectSingleNode("/ImagesAndQuestionsQuestionnaire/Series[@Id='" + picSeriesCount + "']/Pictures/Picture[@Id='" + currentImageId + "']");
-                // If the file exists but has no picture with this Id, pictureNode is null and
-                // reading its attributes throws.
-                ImagePath = pictureNode.Attributes["ImagePath"].Value;
+                // A slot filled after the last save can carry an Id the file no longer holds; it
+                // keeps the name of the picture on screen, which its caller has set on the dialog.
+                if (pictureNode != null)
+                {
+                    ImagePath = pictureNode.Attributes["ImagePath"].Value;
+                }
+                else
+                {
+                    ImagePath = frmDeleteConfirmation.FileName;
+                }
             }
             // An empty string is returned when the file does not exist yet.
             return ImagePath;
